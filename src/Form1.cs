@@ -23,7 +23,7 @@ namespace LEDcube
                 {
                     // On a little-endian machine the reversal stores the most significant byte
                     // first, so 0x00000101 becomes {0, 0, 1, 1}.
-                    temp = BitConverter.GetBytes((int)_layer[i]).Reverse().ToArray(); //convert 32bit int to 32bit byte array
+                    temp = BitConverter.GetBytes(_layer[i]).Reverse().ToArray(); //convert 32bit int to 32bit byte array
 
                     for (int j = 0; j < 4; j++)
                     {
